@@ -94,7 +94,7 @@ namespace NewFeatures
                 // Item3 is itself a tuple, so Item3.Item1 is 28 and Item3.Item2 is the department
                 // text.
                 MessageBox.Show(Employee1.Item1.ToString() + "- " + Employee1.Item2.ToString() +"-" + Employee1.Item3.Item1 + "-" + Employee1.Item3.Item2);
-                richTextBox1.AppendText("Output \n" + Employee.ToString());
+                richTextBox1.AppendText("Output \n" + Employee1.ToString());
 
             }
             else if (rdb_NameParam.Checked == true)

@@ -88,6 +88,7 @@ namespace NewFeatures.Tests
             string text;
             Assert.Equal(new[] { "TUPLE DEMO|101 - Sam - 40.5", "|Alex- Morgan-28-Dept-Computer Science" }, ClickOk("rdb_Tuple", out text));
             Assert.Contains("(101, Sam, 40.5)", text);
+            Assert.EndsWith("Output \n(Alex, Morgan, (28, Dept-Computer Science))", text);
         }
 
         [Fact]
